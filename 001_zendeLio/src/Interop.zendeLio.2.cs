@@ -188,6 +188,12 @@ namespace zendeLio {
         Uploading = 19,
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("D277885B-9425-4510-B1E8-E90BD42E557D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VirtualFoldersClass))]
+    public interface VirtualFolders : IVirtualFolders {
+    }
+
     /// <summary>
     /// ComImport with ClassInterfaceType.None means the runtime creates the COM object behind this
     /// class, and every member is reached through the listed interfaces, not through a generated

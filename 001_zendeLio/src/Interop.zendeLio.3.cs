@@ -134,74 +134,133 @@ namespace zendeLio
 	/// and MarshalAs attributes, must stay identical to its matching interface member, or the event
 	/// sink will not bind.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ChangeDirEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_CommandEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] ref string CmdLine);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ConnectedEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, ref FtpActions Action);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ConnectingEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_CryptoInformationEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string Protocol, [MarshalAs(UnmanagedType.BStr)] string RemoteName, [MarshalAs(UnmanagedType.BStr)] string SCcipher, [MarshalAs(UnmanagedType.BStr)] string CScipher, [MarshalAs(UnmanagedType.BStr)] string Keys, ref bool Accept);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_DeleteFileEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_DisconnectedEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_DownloadFileEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_FileTransferDataEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [In, Out] ref Array FileData);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ListDirDataEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [In, Out] ref Array DirData, bool NamesOnly);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ListDirEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_LoginCertificateEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string ErrorText, [MarshalAs(UnmanagedType.Interface)] ICertificate Certificate, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_LoginPasswordEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string Login, [MarshalAs(UnmanagedType.BStr)] string Password, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_MakeDirEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_Progress64EventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, int PositionLo, int PositionHi, int TotalLo, int TotalHi);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ProgressEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, int Position, int Total);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_RemoveDirEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_RenameEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] string ResolvedPath, [MarshalAs(UnmanagedType.BStr)] ref string NewName, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_ResponseEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] ref string RespLine);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_SiteEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string Command, ref FtpActions Action);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_StateChangedEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, StatesEnum NewState, StatesEnum OldState);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_TransferCompleteEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, bool Successful);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IrenraTecComEvents_UploadFileEventHandler([MarshalAs(UnmanagedType.Interface)] FtpUser User, [MarshalAs(UnmanagedType.BStr)] string RelativePath, [MarshalAs(UnmanagedType.BStr)] ref string ResolvedPath, ref FtpActions Action);
+
+	/// <summary>
+	/// The runtime finds the event provider of a COM object through ComEventInterface, and
+	/// creates it over the object's connection point container when a handler is first attached.
+	/// </summary>
+	[ComEventInterface(typeof(_IrenraTecComEvents), typeof(_IrenraTecComEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _IrenraTecComEvents_Event
+	{
+		event _IrenraTecComEvents_ConnectingEventHandler Connecting;
+
+		event _IrenraTecComEvents_LoginPasswordEventHandler LoginPassword;
+
+		event _IrenraTecComEvents_LoginCertificateEventHandler LoginCertificate;
+
+		event _IrenraTecComEvents_DisconnectedEventHandler Disconnected;
+
+		event _IrenraTecComEvents_StateChangedEventHandler StateChanged;
+
+		event _IrenraTecComEvents_ListDirEventHandler ListDir;
+
+		event _IrenraTecComEvents_DownloadFileEventHandler DownloadFile;
+
+		event _IrenraTecComEvents_UploadFileEventHandler UploadFile;
+
+		event _IrenraTecComEvents_RemoveDirEventHandler RemoveDir;
+
+		event _IrenraTecComEvents_DeleteFileEventHandler DeleteFile;
+
+		event _IrenraTecComEvents_MakeDirEventHandler MakeDir;
+
+		event _IrenraTecComEvents_RenameEventHandler Rename;
+
+		event _IrenraTecComEvents_CommandEventHandler Command;
+
+		event _IrenraTecComEvents_ResponseEventHandler Response;
+
+		event _IrenraTecComEvents_ConnectedEventHandler Connected;
+
+		event _IrenraTecComEvents_ChangeDirEventHandler ChangeDir;
+
+		event _IrenraTecComEvents_ProgressEventHandler Progress;
+
+		event _IrenraTecComEvents_Progress64EventHandler Progress64;
+
+		event _IrenraTecComEvents_SiteEventHandler Site;
+
+		event _IrenraTecComEvents_TransferCompleteEventHandler TransferComplete;
+
+		event _IrenraTecComEvents_ListDirDataEventHandler ListDirData;
+
+		event _IrenraTecComEvents_CryptoInformationEventHandler CryptoInformation;
+
+		event _IrenraTecComEvents_FileTransferDataEventHandler FileTransferData;
+	}
+
+	[ComImport, Guid("6DBFD532-B6F6-4986-A5F2-6D51EBC756B1"), CoClass(typeof(renraTecComClass))]
+	public interface renraTecCom : IrenraTecCom, _IrenraTecComEvents_Event
+	{
+	}
 
 	#endregion
 
@@ -239,6 +298,75 @@ namespace zendeLio
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string StateText(StatesEnum StateID);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ConnectingEventHandler Connecting;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_LoginPasswordEventHandler LoginPassword;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_LoginCertificateEventHandler LoginCertificate;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_DisconnectedEventHandler Disconnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_StateChangedEventHandler StateChanged;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ListDirEventHandler ListDir;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_DownloadFileEventHandler DownloadFile;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_UploadFileEventHandler UploadFile;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_RemoveDirEventHandler RemoveDir;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_DeleteFileEventHandler DeleteFile;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_MakeDirEventHandler MakeDir;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_RenameEventHandler Rename;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_CommandEventHandler Command;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ResponseEventHandler Response;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ConnectedEventHandler Connected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ChangeDirEventHandler ChangeDir;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ProgressEventHandler Progress;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_Progress64EventHandler Progress64;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_SiteEventHandler Site;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_TransferCompleteEventHandler TransferComplete;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_ListDirDataEventHandler ListDirData;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_CryptoInformationEventHandler CryptoInformation;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _IrenraTecComEvents_FileTransferDataEventHandler FileTransferData;
 	}
 
 	#endregion

@@ -90,6 +90,13 @@ namespace zendeLio
         System.Collections.IEnumerator GetEnumerator();
     }
 
+    [ComImport()]
+    [Guid("086DC1CA-5219-441C-A89B-895931DB3CA6")]
+    [CoClass(typeof(FtpUserClass))]
+    public interface FtpUser : IFtpUser
+    {
+    }
+
     /// <summary>
     /// This is a COM-created class; every member is extern and dispatched by the runtime. Each
     /// DispId must match the one on IFtpUser, or late-bound calls through the class reach a
@@ -171,6 +178,13 @@ namespace zendeLio
         [return:MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler"+", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [ComImport()]
+    [Guid("4BC79AD2-2151-47AB-9B2F-962A8E6ECBD3")]
+    [CoClass(typeof(FtpUsersClass))]
+    public interface FtpUsers : IFtpUsers
+    {
     }
 
     /// <summary>
