@@ -84,6 +84,16 @@ public class EventProviderTests
 	}
 
 	[Fact]
+	public void RemovalBeforeTheFirstAddIsIgnored()
+	{
+		server.ChangeDir -= Count;
+		server.ChangeDir += Count;
+
+		ChangeDir("/pub");
+		Assert.Equal(1, calls);
+	}
+
+	[Fact]
 	public void DisposeUnadvisesEverySink()
 	{
 		server.ListDir += Count;

@@ -110,9 +110,9 @@ namespace zendeLio
             try
             {
                 int count;
-                // Size snapshot taken before any removal; both the loop bound and the teardown
-                // test use it.
-                count = this.m_aEventSinkHelpers.Count;
+                // Size snapshot taken before any removal, 0 when there is no list (never bound or
+                // torn down); both the loop bound and the teardown test use it.
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 // An empty list skips the loop. A handler that matches nothing walks the whole
@@ -204,7 +204,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -278,7 +278,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -349,7 +349,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -420,7 +420,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -492,7 +492,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -563,7 +563,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -633,7 +633,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -704,7 +704,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -774,7 +774,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -845,7 +845,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -915,7 +915,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -986,7 +986,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1056,7 +1056,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1126,7 +1126,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1197,7 +1197,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1267,7 +1267,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1338,7 +1338,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1408,7 +1408,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1479,7 +1479,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1549,7 +1549,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1619,7 +1619,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1690,7 +1690,7 @@ namespace zendeLio
             try
             {
                 int count;
-                count = this.m_aEventSinkHelpers.Count;
+                count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index;
                 index = 0;
                 if ((0 < count))
@@ -1736,8 +1736,8 @@ namespace zendeLio
         }
         
         /// <summary>
-        /// Runs Finalize directly and then tells the GC not to run the finalizer again, so this
-        /// cleanup happens once, at the time of the Dispose call.
+        /// Runs the Finalize cleanup directly, at the time of the Dispose call, and tells the GC
+        /// that this object needs no finalization.
         /// </summary>
         public void Dispose()
         {
