@@ -40,7 +40,7 @@ public class PostInstallTests : IDisposable
 		return Path.Combine(directory.FullName, "stubs", "installer.sh");
 	}
 
-	// Starts the program, answers its dialog with Return when one shows, and returns its exit code.
+	// Starts the program, answers its dialog with Return when asked to, and returns its exit code.
 	private int Run(string program, string arguments, bool answerDialog = false)
 	{
 		ProcessStartInfo start = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardError = true };
@@ -49,18 +49,19 @@ public class PostInstallTests : IDisposable
 		start.EnvironmentVariables["MONO_IOMAP"] = "all";
 		using (Process process = Process.Start(start))
 		{
-			if (answerDialog)
-				using (Process xdotool = Process.Start("xdotool", "search --sync --name \"^PostInstall \" windowfocus --sync key Return"))
-					Assert.True(xdotool.WaitForExit(30000), "no report dialog showed");
-			process.StandardError.ReadToEnd();
+			// Return, sent each second, closes the dialog once it shows and takes keys.
+			for (int second = 0; answerDialog && second < 60 && !process.WaitForExit(1000); second++)
+				using (Process xdotool = Process.Start("xdotool", "search --name \"^PostInstall [0-9.]*$\" windowfocus --sync key Return"))
+					xdotool.WaitForExit();
 			Assert.True(process.WaitForExit(60000));
+			process.StandardError.ReadToEnd();
 			return process.ExitCode;
 		}
 	}
 
-	private int Install(string option = "")
+	private int Install(string option = "", bool answerDialog = false)
 	{
-		return Run("sh", "\"" + Installer() + "\" \"" + root + "\" " + option);
+		return Run("sh", "\"" + Installer() + "\" \"" + root + "\" " + option, answerDialog);
 	}
 
 	private int Rerun(bool answerDialog = false)
@@ -143,6 +144,21 @@ public class PostInstallTests : IDisposable
 		Assert.False(Directory.Exists(Path.Combine(root, "Start Menu", "Programs", "visOra Server")));
 		Assert.False(Directory.Exists(KeyFolder("prisafen/visora server")));
 		Assert.Null(Value("microsoft/windows/currentversion/run", "visOra Server"));
+	}
+
+	[Fact]
+	public void AMigrationThatStoppedAfterTheRepositoryMoveCompletesOnTheRerun()
+	{
+		string database = Path.Combine(installDir, "mysql", "data", "prisafen_visora");
+		Directory.CreateDirectory(database);
+		Assert.Equal(255, Install("visora", answerDialog: true));
+		Directory.Delete(database);
+
+		Assert.Equal(0, Rerun());
+
+		Assert.Equal(3, Directory.GetFiles(Path.Combine(installDir, "Repository", "vis")).Length);
+		Assert.True(File.Exists(Path.Combine(database, "visora.frm")));
+		Assert.False(Directory.Exists(KeyFolder("prisafen/visora server")));
 	}
 
 	[Fact]

@@ -123,10 +123,15 @@ namespace PRISAFEN
 				}
 			}
 			// Existing basedir and datadir lines are kept. Missing ones are appended at the end of
-			// the file.
+			// the file, on lines of their own even when its last line has no line break.
 			if (!basedirFound || !datadirFound)
 			{
+				string text = File.ReadAllText(myConfigFileName);
 				StreamWriter writer = File.AppendText(myConfigFileName);
+				if (text.Length > 0 && !text.EndsWith("\n"))
+				{
+					writer.WriteLine();
+				}
 				// Forward slashes avoid backslashes being read as escapes in my.ini. For example,
 				// C:\Srv becomes C:/Srv.
 				prisafenServerInstallDir = prisafenServerInstallDir.Replace('\\', '/');
@@ -144,7 +149,8 @@ namespace PRISAFEN
 
 		/// <summary>
 		/// Order matters. The old registry key is deleted only after both moves succeed. If a move
-		/// throws, the key remains, and the next run takes this path again.
+		/// throws, the key remains, and the next run takes this path again, skipping a move whose
+		/// source is already gone.
 		/// </summary>
 		private static void MigrateVisoraServer()
 		{
@@ -156,15 +162,18 @@ namespace PRISAFEN
 
 			// rename repositories
 			Directory.CreateDirectory(Path.Combine(prisafenServerInstallDir, "Repository"));
+			Directory.CreateDirectory(Path.Combine(prisafenServerInstallDir, @"Repository\cai"));
 
 			string fromDir = Path.Combine(visoraServerInstallDir, @"Repository");
 			string toDir = Path.Combine(prisafenServerInstallDir, @"Repository\vis");
-			Directory.Move(fromDir, toDir);
+			if (Directory.Exists(fromDir))
+				Directory.Move(fromDir, toDir);
 
 			// rename database            
 			fromDir = Path.Combine(visoraServerInstallDir, @"mysql\data\prisafen_visora");
 			toDir = Path.Combine(prisafenServerInstallDir, @"mysql\data\prisafen_visora");
-			Directory.Move(fromDir, toDir);
+			if (Directory.Exists(fromDir))
+				Directory.Move(fromDir, toDir);
 			
 			// remove visOra start menu
 			RegistryKey commonStartup = Registry.LocalMachine.OpenSubKey (@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
