@@ -162,7 +162,6 @@ namespace PRISAFEN
 
 			// rename repositories
 			Directory.CreateDirectory(Path.Combine(prisafenServerInstallDir, "Repository"));
-			Directory.CreateDirectory(Path.Combine(prisafenServerInstallDir, @"Repository\cai"));
 
 			string fromDir = Path.Combine(visoraServerInstallDir, @"Repository");
 			string toDir = Path.Combine(prisafenServerInstallDir, @"Repository\vis");
@@ -242,7 +241,7 @@ namespace PRISAFEN
 			ConfigureMysql();
 
 			// The presence of the old product's key decides between a fresh unpack and a
-			// migration.
+			// migration. After a migration, CreateRepository finds vis moved in and adds only cai.
 			RegistryKey visoraServerRegistryKey = Registry.LocalMachine.OpenSubKey(VISORA_SERVER_REGISTRY_KEY, false);
 			if (visoraServerRegistryKey == null)
 			{
@@ -252,6 +251,7 @@ namespace PRISAFEN
 			{
 				// migrate from visora server
 				MigrateVisoraServer();
+				CreateRepository();
 			}
 
 			return 0;
