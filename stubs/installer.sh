@@ -13,7 +13,7 @@ set -e
 mkdir -p "$1"
 root=$(cd "$1" && pwd)
 here=$(cd "$(dirname "$0")" && pwd)
-exe=${POSTINSTALL:-$here/../003_PRISAFEN/bin/Debug/net48/PostInstall.exe}
+exe=${POSTINSTALL:-$here/../PostInstall/bin/Debug/net48/PostInstall.exe}
 
 # key PATH [NAME TYPE VALUE]...: makes a key under HKEY_LOCAL_MACHINE\SOFTWARE with these values,
 # unless the registry holds it already.
