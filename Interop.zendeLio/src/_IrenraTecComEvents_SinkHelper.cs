@@ -73,24 +73,24 @@ namespace zendeLio
             }
         }
 
-        public void CryptoInformation(FtpUser user, string info1, string info2, string info3, string info4, string info5, ref bool accept)
+        public void CryptoInformation(FtpUser user, string protocol, string remoteName, string scCipher, string csCipher, string keys, ref bool accept)
         {
             if ((this.m_CryptoInformationDelegate != null))
             {
                 // With no handler, accept keeps whatever value the server passed in, so the
                 // server's own default decides whether the crypto information is accepted.
-                this.m_CryptoInformationDelegate.Invoke(user, info1, info2, info3, info4, info5, ref accept);
+                this.m_CryptoInformationDelegate.Invoke(user, protocol, remoteName, scCipher, csCipher, keys, ref accept);
                 return;
             }
         }
 
-        public void ListDirData(FtpUser user, ref System.Array data, bool finished)
+        public void ListDirData(FtpUser user, ref System.Array data, bool namesOnly)
         {
             if ((this.m_ListDirDataDelegate != null))
             {
-                // finished tells the handler whether this is the last chunk of listing data. The
-                // array is passed by reference, so the handler may swap it.
-                this.m_ListDirDataDelegate.Invoke(user, ref data, finished);
+                // namesOnly tells the handler whether the listing holds names only. The array is
+                // passed by reference, so the handler may swap it.
+                this.m_ListDirDataDelegate.Invoke(user, ref data, namesOnly);
                 return;
             }
         }
@@ -145,7 +145,8 @@ namespace zendeLio
             {
                 // Here and in Rename, MakeDir, DeleteFile, RemoveDir, UploadFile, DownloadFile and
                 // ListDir, path is the request as received. The handler may rewrite resolvedPath
-                // and set action. With no handler, both keep the values the server supplied.
+                // (newName in Rename) and set action. With no handler, both keep the values the
+                // server supplied.
                 this.m_ChangeDirDelegate.Invoke(user, path, ref resolvedPath, ref action);
                 return;
             }
@@ -184,11 +185,11 @@ namespace zendeLio
             }
         }
 
-        public void Rename(FtpUser user, string oldPath, string newPath, ref string resolvedPath, ref FtpActions action)
+        public void Rename(FtpUser user, string path, string resolvedPath, ref string newName, ref FtpActions action)
         {
             if ((this.m_RenameDelegate != null))
             {
-                this.m_RenameDelegate.Invoke(user, oldPath, newPath, ref resolvedPath, ref action);
+                this.m_RenameDelegate.Invoke(user, path, resolvedPath, ref newName, ref action);
                 return;
             }
         }
@@ -265,13 +266,13 @@ namespace zendeLio
             }
         }
 
-        public void LoginCertificate(FtpUser user, string login, ICertificate certificate, ref FtpActions action)
+        public void LoginCertificate(FtpUser user, string errorText, ICertificate certificate, ref FtpActions action)
         {
             if ((this.m_LoginCertificateDelegate != null))
             {
                 // The certificate object comes from the server. Access is decided only through
                 // action, which keeps the server's value when no handler is set.
-                this.m_LoginCertificateDelegate.Invoke(user, login, certificate, ref action);
+                this.m_LoginCertificateDelegate.Invoke(user, errorText, certificate, ref action);
                 return;
             }
         }
