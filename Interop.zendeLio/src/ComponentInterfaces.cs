@@ -79,11 +79,11 @@ namespace zendeLio
         
         /// <summary>
         /// DispId -4 is the standard COM enumerator id, so foreach works here. The custom marshaler
-        /// turns the native IEnumVARIANT into a .NET IEnumerator. TypeLibFunc 1 marks it
+        /// turns the native IEnumVARIANT into a .NET IEnumerator. FRestricted marks it
         /// restricted, so type-library browsers hide it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler"+", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
@@ -173,7 +173,7 @@ namespace zendeLio
         /// IEnumVARIANT-to-IEnumerator marshaler, hidden by the restricted flag.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return:MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler"+", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
@@ -204,7 +204,7 @@ namespace zendeLio
         public virtual extern FtpUser get_Item([In()] short Index);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return:MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler"+", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
@@ -472,12 +472,12 @@ namespace zendeLio
             [return:MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
-            // TypeLibFunc 65 combines the restricted (1) and hidden (64) flags. Only this setter
-            // carries them; the getter stays visible.
+            // Only this setter carries the restricted and hidden flags; the getter stays
+            // visible.
             [DispId(30)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: MarshalAs(UnmanagedType.BStr), In()]
-            [TypeLibFunc(((short)(65)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             set;
         }
         

@@ -56,7 +56,7 @@ namespace zendeLio
             // Asks the container for the connection point of that interface. This relies on
             // m_ConnectionPointContainer having been set by the constructor.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh list is created every time Init runs, paired with the connection point just
             // obtained. Init is only reached while m_ConnectionPoint is null, so the two are
             // always created together.
