@@ -175,10 +175,10 @@ namespace PRISAFEN
 				Directory.Move(fromDir, toDir);
 			
 			// remove visOra start menu
-			RegistryKey commonStartup = Registry.LocalMachine.OpenSubKey (@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
-			if (commonStartup != null)
+			RegistryKey shellFolders = Registry.LocalMachine.OpenSubKey (@"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
+			if (shellFolders != null)
 			{
-				string commonStartMenu = (string) commonStartup.GetValue("Common Start Menu");
+				string commonStartMenu = (string) shellFolders.GetValue("Common Start Menu");
 				string visoraStartMenu = Path.Combine(commonStartMenu, @"Programs\visOra Server\");
 				if (Directory.Exists (visoraStartMenu))
 				{
