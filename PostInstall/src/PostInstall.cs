@@ -240,19 +240,15 @@ namespace PRISAFEN
 			SetRegistryKeys();
 			ConfigureMysql();
 
-			// The presence of the old product's key decides between a fresh unpack and a
-			// migration. After a migration, CreateRepository finds vis moved in and adds only cai.
+			// The presence of the old product's key calls for a migration first. CreateRepository
+			// then unpacks a fresh repository, or finds vis moved in and adds only cai.
 			RegistryKey visoraServerRegistryKey = Registry.LocalMachine.OpenSubKey(VISORA_SERVER_REGISTRY_KEY, false);
-			if (visoraServerRegistryKey == null)
-			{
-				CreateRepository();
-			}
-			else
+			if (visoraServerRegistryKey != null)
 			{
 				// migrate from visora server
 				MigrateVisoraServer();
-				CreateRepository();
 			}
+			CreateRepository();
 
 			return 0;
 		}
